@@ -86,7 +86,7 @@ namespace Model
         /// <summary>
         /// HKeyInspect
         /// </summary>
-        public double HKeyInspect;
+        public bool HKeyInspect;
 
         /// <summary>
         /// HStatus

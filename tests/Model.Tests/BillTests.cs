@@ -37,6 +37,16 @@ namespace Model.Tests
                     new ClsQC_StockCheckBillMain(), new ClsQC_WorkSelfCheckBillMain() },
                 new object[] { new ClsQC_BackSampleCheckBillSub(), new ClsQC_PatrolProcCheckOtherBillSub(),
                     new ClsQC_PatrolProcCheckOtherBillSub_ValueGrid(), new ClsQC_WorkSelfCheckBillSub() });
+
+            // A data layer fills each line field from the row's column of the same name, and
+            // HKeyInspect is a yes/no column in both check line tables.
+            foreach (ClsXt_BaseBillSub line in new ClsXt_BaseBillSub[] {
+                new ClsQC_PatrolProcCheckOtherBillSub(), new ClsQC_WorkSelfCheckBillSub() })
+            {
+                System.Reflection.FieldInfo keyInspect = line.GetType().GetField("HKeyInspect");
+                keyInspect.SetValue(line, true);
+                Assert.Equal((object)true, keyInspect.GetValue(line));
+            }
         }
 
         [Fact]
