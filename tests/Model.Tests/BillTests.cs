@@ -45,7 +45,7 @@ namespace Model.Tests
             {
                 System.Reflection.FieldInfo keyInspect = line.GetType().GetField("HKeyInspect");
                 keyInspect.SetValue(line, true);
-                Assert.Equal((object)true, keyInspect.GetValue(line));
+                Assert.Equal(true, keyInspect.GetValue(line));
             }
         }
 
